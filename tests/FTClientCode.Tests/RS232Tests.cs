@@ -1,4 +1,8 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using Xunit;
 
 // RS232's wait handles and its port are static: one test at a time.
@@ -43,6 +47,52 @@ namespace FTClientCode.Tests
                 buffer[i] = (byte)'a';
             }
             Assert.Equal(new string('a', 256), RS232.Convert2ASCII(buffer));
+        }
+    }
+
+    /// <summary>
+    /// The errors SendCommand returns from a peer on port 8000 that is not a projector.
+    /// </summary>
+    public class SendCommandErrorTests : IDisposable
+    {
+        private readonly TcpListener peer = new TcpListener(IPAddress.Loopback, RS232.PORT_ZALLARO);
+
+        public SendCommandErrorTests()
+        {
+            peer.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+            peer.Start();
+        }
+
+        public void Dispose()
+        {
+            peer.Stop();
+        }
+
+        [Fact]
+        public void ACommandWithNoCase_IsASendError()
+        {
+            Assert.Equal("SEND ERROR.", RS232.SendCommand(IPAddress.Loopback, 0));
+        }
+
+        [Fact]
+        public void APeerThatNeverAnswers_IsAReceiveError()
+        {
+            Assert.Equal("RECEIVE ERROR.", RS232.SendCommand(IPAddress.Loopback, (int)ENUM_CJOB4RS232_WORK_TYPE.ENUM_CJOB4RS232_TYPE_MODELNAME));
+        }
+
+        [Fact]
+        public void APeerThatClosesWithoutAReply_GivesAnEmptyReply()
+        {
+            Thread closing = new Thread(() =>
+            {
+                using (Socket socket = peer.AcceptSocket())
+                {
+                    socket.Receive(new byte[256]);
+                }
+            });
+            closing.Start();
+            Assert.Equal("", RS232.SendCommand(IPAddress.Loopback, (int)ENUM_CJOB4RS232_WORK_TYPE.ENUM_CJOB4RS232_TYPE_MODELNAME));
+            closing.Join();
         }
     }
 }
