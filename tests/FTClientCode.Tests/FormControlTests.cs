@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,12 +9,20 @@ namespace FTClientCode.Tests
     public class FormControlTests
     {
         [Fact]
-        public void ModelLabel_ShowsTheErrorWhenNoProjectorListens()
+        public void Labels_ShowTheErrorWhenNoProjectorListens()
         {
             using (FormControl form = new FormControl("127.0.0.1"))
             {
                 form.Show();
                 Assert.Equal("CONNECT ERROR.", form.Controls["lb_model"].Text);
+
+                // The timer copies the connection's error into the status label.
+                for (int i = 0; i < 20 && form.Controls["lb_status"].Text == ""; i++)
+                {
+                    Thread.Sleep(50);
+                    Application.DoEvents();
+                }
+                Assert.Contains("SocketException", form.Controls["lb_status"].Text);
             }
         }
     }
