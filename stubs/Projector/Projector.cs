@@ -85,21 +85,15 @@ namespace Projector
             }
             else if (parts.Length == 2)
             {
-                lock (States)
+                if (parts[1] != "?")
                 {
-                    if (parts[1] != "?")
-                    {
-                        States[parts[0]] = parts[1];
-                    }
-                    string state;
-                    States.TryGetValue(parts[0], out state);
-                    reply = "*" + parts[0] + "=" + state + "#";
+                    States[parts[0]] = parts[1];
                 }
+                string state;
+                States.TryGetValue(parts[0], out state);
+                reply = "*" + parts[0] + "=" + state + "#";
             }
-            lock (Received)
-            {
-                Received.Add(command);
-            }
+            Received.Add(command);
             Console.WriteLine(command + " -> " + reply);
             byte[] data = Encoding.ASCII.GetBytes(reply);
             stream.Write(data, 0, data.Length);
