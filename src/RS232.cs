@@ -2,15 +2,15 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Runtime.CompilerServices;
 using System.Net.Sockets;
 using System.Net;
 
 namespace FTClientCode
 {
     /// <summary>
-    /// Static helper that runs one projector command per TCP connection. The wait handles and the
-    /// socket path are static, so one command's reset, set and wait share them with any other
-    /// command.
+    /// Static helper that runs one projector command per TCP connection. The wait handles are
+    /// static and shared by every command, so SendCommand runs one call at a time.
     /// </summary>
     class RS232
     {
@@ -230,6 +230,7 @@ namespace FTClientCode
         /// ERROR.", "SEND ERROR.", "RECEIVE ERROR." or the reply text. Worst case it blocks 1 + 2 +
         /// 2 = 5 s.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static string SendCommand(IPAddress ipAddress, int Command)
         {            
             // Always uses PORT_ZALLARO, whatever the command.

@@ -73,6 +73,18 @@ namespace FTClientCode.Tests
             Assert.Equal("off", projector.States[state]);
         }
 
+        [Fact]
+        public void Toggle_ReadsItsOwnStateWhileAnotherCommandRuns()
+        {
+            Click("bt_power");
+            for (int i = 0; i < 10; i++)
+            {
+                ((Button)form.Controls["arrow_up"]).PerformClick();
+                Click("bt_power");
+                Assert.Equal(i % 2 == 0 ? "off" : "on", projector.States["pow"]);
+            }
+        }
+
         [Theory]
         [InlineData("bt_auto", "*auto#")]
         [InlineData("arrow_up", "*up#")]
