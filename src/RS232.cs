@@ -245,6 +245,8 @@ namespace FTClientCode
             client.BeginConnect(remoteEP, new AsyncCallback(ConnectCallback), client);
             if (!connectDone.WaitOne(new TimeSpan(0, 0, 0, 1)))
             {
+                // Release the socket, which also ends a connect still in progress.
+                client.Close();
                 return "CONNECT ERROR.";
             }
             

@@ -69,6 +69,25 @@ namespace FTClientCode.Tests
         }
 
         [Fact]
+        public void AConnectThatTimesOut_LeavesNoConnectionBehind()
+        {
+            // A peer too busy to take another connection: its one-place queue is full.
+            peer.Stop();
+            peer.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+            peer.Start(1);
+            TcpClient[] waiting = { new TcpClient("127.0.0.1", RS232.PORT_ZALLARO), new TcpClient("127.0.0.1", RS232.PORT_ZALLARO) };
+            Assert.Equal("CONNECT ERROR.", RS232.SendCommand(IPAddress.Loopback, (int)ENUM_CJOB4RS232_WORK_TYPE.ENUM_CJOB4RS232_TYPE_MODELNAME));
+
+            foreach (TcpClient client in waiting)
+            {
+                peer.AcceptSocket().Close();
+                client.Close();
+            }
+            Thread.Sleep(3500);
+            Assert.False(peer.Pending());
+        }
+
+        [Fact]
         public void ACommandWithNoCase_IsASendError()
         {
             Assert.Equal("SEND ERROR.", RS232.SendCommand(IPAddress.Loopback, 0));
