@@ -71,7 +71,7 @@ namespace FTClientCode.Tests
         [Fact]
         public void AConnectThatTimesOut_LeavesNoConnectionBehind()
         {
-            // A peer too busy to take another connection: its one-place queue is full.
+            // A peer too busy to take another connection: its queue (backlog 1, two places here) is full.
             peer.Stop();
             peer.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
             peer.Start(1);
