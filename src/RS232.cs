@@ -139,7 +139,7 @@ namespace FTClientCode
                 Socket client = (Socket)ar.AsyncState;
 
                 // Complete sending the data to the remote device.
-                int bytesSent = client.EndSend(ar);
+                client.EndSend(ar);
 
                 // Signal that all bytes have been sent.
                 sendDone.Set();
@@ -193,7 +193,7 @@ namespace FTClientCode
                 StateObject state = (StateObject)ar.AsyncState;
                 Socket client = state.workSocket;
                 // Read data from the remote device.
-                int bytesRead = client.EndReceive(ar);
+                client.EndReceive(ar);
                 // Signal that all bytes have been received.
                 receiveDone.Set();
             }
