@@ -33,7 +33,7 @@ namespace FTClientCode
                 {
                     args = new string[1] { "10.0.50.100" };
                 }
-                Application.Run(new FormControl(args[0].ToString()));
+                Application.Run(new FormControl(args[0]));
             }
         }
     }

@@ -106,7 +106,7 @@ namespace FTClientCode
             }
             catch (Exception e)
             {
-                curMsg = (e.ToString());
+                curMsg = e.ToString();
             }
         }
 
